@@ -1,0 +1,30 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class Menu : MonoBehaviour {
+	public void OnMouseEnter () {
+		GetComponent<Renderer>().material.color = Color.red;
+	}
+	
+	public void OnMouseExit () {
+		GetComponent<Renderer>().material.color = Color.white;
+	}
+	
+	public void OnMouseUp () {
+		bool boole = true;
+		// Quit does nothing in the editor.
+		if (quit == boole) {
+			Application.Quit();
+		}
+		// Back loads build index 0.
+		if (back == boole) {
+			Application.LoadLevel(0);
+		}
+	}
+	
+	public void Update () {
+		if (Input.GetKey(KeyCode.Escape)) {
+			Application.Quit();
+		}
+	}
+}
