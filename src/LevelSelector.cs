@@ -2,6 +2,9 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class LevelSelector : MonoBehaviour {
+	public bool V1, V2, V3, V4, V5, V6, V7, V8, V9, back;
+	public Camera Camera1, Camera2;
+	
 	/// <summary>
 	/// Unity calls this only when the object has a Collider; the tint is set on the renderer's own
 	/// material instance.

@@ -2,6 +2,8 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class Menu : MonoBehaviour {
+	public bool quit, back;
+	
 	public void OnMouseEnter () {
 		GetComponent<Renderer>().material.color = Color.red;
 	}
