@@ -13,13 +13,12 @@ public partial class Menu : MonoBehaviour {
 	}
 	
 	public void OnMouseUp () {
-		bool boole = true;
 		// Quit does nothing in the editor.
-		if (quit == boole) {
+		if (quit) {
 			Application.Quit();
 		}
 		// Back loads build index 0.
-		if (back == boole) {
+		if (back) {
 			Application.LoadLevel(0);
 		}
 	}
